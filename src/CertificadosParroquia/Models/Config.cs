@@ -1,0 +1,8 @@
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CertificadosParroquia.Models;
+
+public class Config : BaseEntity
+{
+    public string Password { get; set; } = string.Empty;
+}
