@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace CertificadosParroquia.Controls
 {
-    public partial class BaseFormControl : UserControl
+    public abstract partial class BaseFormControl : UserControl
     {
         protected List<Control> EditableControls { get; set; } = new();
         protected bool _isCleaning = false;
@@ -31,6 +31,10 @@ namespace CertificadosParroquia.Controls
             InitializeComponent();
         }
 
+        public abstract void SelectedItemChanged<T>(T celebracion) where T : BaseCelebracion;
+
+        public abstract BaseCelebracion RetrieveItem();
+
         public virtual void ClearInputs()
         {
             _isCleaning = true;
@@ -44,6 +48,56 @@ namespace CertificadosParroquia.Controls
                     d.Value = DateTime.Now.Date;
             }
             _isCleaning = false;
+        }
+
+        /// <summary>
+        /// Selecciona todo el número al entrar a un NumericUpDown.
+        /// </summary>
+        protected void NumericUpDown_Enter(object? sender, EventArgs e)
+        {
+            var numericUpDown = (NumericUpDown)sender!;
+            numericUpDown.Select(0, numericUpDown.Text.Length);
+        }
+
+        /// <summary>
+        /// Muestra la fecha en el selector, o el aviso si las partes de texto no forman una fecha.
+        /// </summary>
+        protected static void ShowFecha(DateTimePicker picker, Label warningLabel, DateTime date)
+        {
+            if (date != DateTime.MinValue)
+            {
+                picker.Format = DateTimePickerFormat.Short;
+                picker.Value = date;
+                warningLabel.Visible = false;
+            }
+            else
+            {
+                picker.Format = DateTimePickerFormat.Custom;
+                picker.CustomFormat = " ";
+                warningLabel.Visible = true;
+            }
+        }
+
+        /// <summary>
+        /// Copia la fecha del selector a los cuadros de día, mes y año.
+        /// </summary>
+        protected static void FillFechaParts(DateTimePicker picker, TextBox dia, ComboBox mes, TextBox anio)
+        {
+            var stringParts = BaseCelebracion.StringArrayFromDateTime(picker.Value);
+            dia.Text = stringParts[0];
+            mes.Text = stringParts[1].ToUpper();
+            anio.Text = stringParts[2];
+        }
+
+        /// <summary>
+        /// Lleva al selector la fecha que forman los cuadros de día, mes y año.
+        /// </summary>
+        protected void ProcessFechaComponentChanges(DateTimePicker picker, Label warningLabel, TextBox dia, ComboBox mes, TextBox anio)
+        {
+            if (!_isCleaning)
+            {
+                ShowFecha(picker, warningLabel, BaseCelebracion.DateTimeFromStringParts(dia.Text, mes.Text, anio.Text));
+            }
         }
     }
 }

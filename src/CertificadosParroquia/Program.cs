@@ -76,7 +76,7 @@ internal static class Program
 
 		Application.Run(loginForm);
 
-		if (loginForm.Estado != LoginForm.Estados.Salir)
+		if (loginForm.Estado != LoginForm.Estados.Cerrado)
 		{
             MainForm mainForm = serviceProvider.GetService<MainForm>()!;
             mainForm.SetAdmin(loginForm.Estado == LoginForm.Estados.Admin);

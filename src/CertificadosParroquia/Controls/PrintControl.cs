@@ -1,0 +1,6 @@
+namespace CertificadosParroquia.Controls
+{
+    public partial class PrintControl : UserControl
+    {
+    }
+}
