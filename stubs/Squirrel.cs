@@ -70,16 +70,20 @@ namespace Squirrel
 
         public UpdateManager(string url) => _source = new HttpReleasesSource(url);
 
-        /// <summary>Las versiones del servidor más nuevas que la que corre. Sin servidor, HttpRequestException.</summary>
-        public async Task<UpdateInfo> CheckForUpdate()
+        /// <summary>
+        /// Las versiones del servidor más nuevas que la que corre. Sin servidor, HttpRequestException.
+        /// Se revisa en el hilo que llama: con Mono, un MessageBox que Program abriera en otro hilo
+        /// dejaría sin respuesta las tareas que las ventanas esperan después.
+        /// </summary>
+        public Task<UpdateInfo> CheckForUpdate()
         {
             var current = SemanticVersion.ForThisExe();
-            string releases = await _source.GetReleasesAsync();
-            return new UpdateInfo(releases.Split('\n')
+            string releases = _source.GetReleasesAsync().GetAwaiter().GetResult();
+            return Task.FromResult(new UpdateInfo(releases.Split('\n')
                 .Select(ReleaseEntry.ParseLine)
                 .OfType<ReleaseEntry>()
                 .Where(r => r.Version.IsNewerThan(current))
-                .ToList());
+                .ToList()));
         }
 
         /// <summary>Aplicar una versión es tarea de Update.exe de Squirrel, que no existe aquí.</summary>

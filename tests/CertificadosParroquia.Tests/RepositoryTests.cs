@@ -93,15 +93,17 @@ public class RepositoryTests
     };
 
     [Fact]
-    public void LasCorreccionesAlcanzanUnRegistroAnterior()
+    public void LasCorreccionesAlcanzanLosRegistrosAnterioresConCamposVacios()
     {
         using var database = new TestDatabase(migrate: false);
         using (var context = database.NewContext())
         {
+            // registros como los de la base de datos original: sin valor en los campos no obligatorios
             context.GetService<IMigrator>().Migrate("20231201000000_CrearTablas");
-            context.Bautizos.Add(new Bautizo { Id = 597, Bautizado = "JAUN ANDRES SOTO ROJAS", Parroquia = "", Dia = "1", Mes = "ENERO", Anio = "1980" });
-            context.Bautizos.Add(new Bautizo { Id = 470, Bautizado = "OTRO", Parroquia = "SAN JOSE", Dia = "3O", Mes = "NOVIEMBRE", Anio = "1985" });
-            context.SaveChanges();
+            context.Database.ExecuteSqlRaw("INSERT INTO CertificadoBautismo (id_cert, bautizado, dia, mes, [año]) VALUES (597, 'JAUN ANDRES SOTO ROJAS', '1', 'ENERO', '1980')");
+            context.Database.ExecuteSqlRaw("INSERT INTO CertificadoBautismo (id_cert, bautizado, parroquia, dia, mes, [año]) VALUES (470, 'OTRO', 'SAN JOSE', '3O', 'NOVIEMBRE', '1985')");
+            context.Database.ExecuteSqlRaw("INSERT INTO CertificadoMatrimonio (id_cert, Don, Dia, Mes, [Año]) VALUES (2074, 'JUAN', '1', 'ENERO', '1990')");
+            context.Database.ExecuteSqlRaw("INSERT INTO BoletaConfirmacion (id_cert, confirmado, Dia, Mes, [Año]) VALUES (5, 'ANA', '1', 'ENERO', '1990')");
         }
 
         using (var context = database.NewContext())
@@ -110,13 +112,14 @@ public class RepositoryTests
         }
 
         var repository = database.NewRepository();
-        var corregido = repository.GetBautizo(597);
-        Assert.Equal("JUAN ANDRES SOTO ROJAS", corregido.Bautizado);
-        Assert.Equal("SAN ANDRES", corregido.Parroquia);
+        var corregido = repository.GetBautizos("JUAN").Single();
+        Assert.Equal((597, "JUAN ANDRES SOTO ROJAS", "SAN ANDRES", null), (corregido.Id, corregido.Bautizado, corregido.Parroquia, corregido.Rut));
         var fechas = repository.GetBautizo(470);
         Assert.Equal(new DateTime(1985, 11, 30), fechas.Fecha);
         Assert.Equal(new DateTime(1985, 7, 12), fechas.FechaNacimiento);
         Assert.Equal("SAN JOSE", fechas.Parroquia);
+        Assert.Equal("2", repository.GetMatrimonios("JUAN").Single().Libro);
+        Assert.Null(repository.GetConfirmaciones("ANA").Single().Papa);
     }
 }
 

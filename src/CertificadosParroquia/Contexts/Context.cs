@@ -20,18 +20,18 @@ public class Context : DbContext
         {
             b.ToTable("CertificadoBautismo");
             b.Property(e => e.Id).HasColumnName("id_cert");
-            b.Property(e => e.Anio).HasColumnName("año").IsRequired();
+            b.Property(e => e.Anio).HasColumnName("año");
             b.Property(e => e.AnioNacimiento).HasColumnName("naciaño");
             b.Property(e => e.Bautizado).HasColumnName("bautizado");
             b.Property(e => e.Celebrante).HasColumnName("persona");
             b.Property(e => e.CiudadNacimiento).HasColumnName("ciudad");
-            b.Property(e => e.Dia).HasColumnName("dia").IsRequired();
+            b.Property(e => e.Dia).HasColumnName("dia");
             b.Property(e => e.DiaNacimiento).HasColumnName("nacidia");
             b.Property(e => e.Direccion).HasColumnName("direccion");
             b.Property(e => e.Libro).HasColumnName("libro");
             b.Property(e => e.Madrina).HasColumnName("madrina");
             b.Property(e => e.Mama).HasColumnName("mama");
-            b.Property(e => e.Mes).HasColumnName("mes").IsRequired();
+            b.Property(e => e.Mes).HasColumnName("mes");
             b.Property(e => e.MesNacimiento).HasColumnName("nacimes");
             b.Property(e => e.Notas).HasColumnName("nota");
             b.Property(e => e.Padrino).HasColumnName("padrino");
@@ -44,25 +44,21 @@ public class Context : DbContext
             b.Ignore(e => e.FechaNacimiento);
         });
 
-        modelBuilder.Entity<Config>(b =>
-        {
-            b.ToTable("Config");
-            b.Property(e => e.Password).IsRequired();
-        });
+        modelBuilder.Entity<Config>().ToTable("Config");
 
         modelBuilder.Entity<Confirmacion>(b =>
         {
             b.ToTable("BoletaConfirmacion");
             b.Property(e => e.Id).HasColumnName("id_cert");
-            b.Property(e => e.Anio).HasColumnName("Año").IsRequired();
+            b.Property(e => e.Anio).HasColumnName("Año");
             b.Property(e => e.AnioBautizo).HasColumnName("añobautizo");
             b.Property(e => e.Ciudad).HasColumnName("ciudad");
             b.Property(e => e.Confirmado).HasColumnName("confirmado");
-            b.Property(e => e.Dia).HasColumnName("Dia").IsRequired();
+            b.Property(e => e.Dia).HasColumnName("Dia");
             b.Property(e => e.DiaBautizo).HasColumnName("diabautizo");
             b.Property(e => e.LibroBautizo).HasColumnName("librobautizo");
             b.Property(e => e.Mama).HasColumnName("Madre");
-            b.Property(e => e.Mes).HasColumnName("Mes").IsRequired();
+            b.Property(e => e.Mes).HasColumnName("Mes");
             b.Property(e => e.MesBautizo).HasColumnName("mesbautizo");
             b.Property(e => e.Padrino).HasColumnName("Padrino");
             b.Property(e => e.PaginaBautizo).HasColumnName("paginabautizo");
@@ -77,12 +73,12 @@ public class Context : DbContext
         {
             b.ToTable("CertificadoMatrimonio");
             b.Property(e => e.Id).HasColumnName("id_cert");
-            b.Property(e => e.Anio).HasColumnName("Año").IsRequired();
+            b.Property(e => e.Anio).HasColumnName("Año");
             b.Property(e => e.Celebrante).HasColumnName("Ante");
             b.Property(e => e.Ciudad).HasColumnName("EnCiudad");
             b.Property(e => e.CiudadNacimientoEsposa).HasColumnName("NaturalM");
             b.Property(e => e.CiudadNacimientoEsposo).HasColumnName("NaturalH");
-            b.Property(e => e.Dia).HasColumnName("Dia").IsRequired();
+            b.Property(e => e.Dia).HasColumnName("Dia");
             b.Property(e => e.DireccionEsposa).HasColumnName("DireccionM");
             b.Property(e => e.DireccionEsposo).HasColumnName("DireccionH");
             b.Property(e => e.EdadEsposa).HasColumnName("EdadM");
@@ -95,7 +91,7 @@ public class Context : DbContext
             b.Property(e => e.LibroBautizoEsposo).HasColumnName("LibroH");
             b.Property(e => e.MamaEsposa).HasColumnName("MamaM");
             b.Property(e => e.MamaEsposo).HasColumnName("MamaH");
-            b.Property(e => e.Mes).HasColumnName("Mes").IsRequired();
+            b.Property(e => e.Mes).HasColumnName("Mes");
             b.Property(e => e.PaginaBautizoEsposa).HasColumnName("PaginaM");
             b.Property(e => e.PaginaBautizoEsposo).HasColumnName("PaginaH");
             b.Property(e => e.PapaEsposa).HasColumnName("PapaM");
@@ -106,10 +102,12 @@ public class Context : DbContext
             b.Ignore(e => e.Fecha);
         });
 
-        // tipos de columna de la base de datos original (Access)
+        // tipos de columna de la base de datos original (Access); de los textos, solo las partes
+        // de la fecha y la clave son obligatorios
         foreach (var property in modelBuilder.Model.GetEntityTypes().SelectMany(e => e.GetProperties()))
         {
             property.SetColumnType(property.ClrType == typeof(int) ? "integer" : "longchar");
+            property.IsNullable = property.ClrType == typeof(string) && property.Name is not ("Dia" or "Mes" or "Anio" or "Password");
         }
     }
 }

@@ -483,7 +483,7 @@ namespace CertificadosParroquia.Controls
             FechaNacimientoLabel.Name = "FechaNacimientoLabel";
             FechaNacimientoLabel.Size = new Size(114, 24);
             FechaNacimientoLabel.TabIndex = 0;
-            FechaNacimientoLabel.Text = "Fecha nacimiento";
+            FechaNacimientoLabel.Text = "Nacimiento";
             FechaNacimientoLabel.TextAlign = ContentAlignment.MiddleLeft;
             // 
             // FechaNacimientoDateTimePicker
@@ -605,7 +605,7 @@ namespace CertificadosParroquia.Controls
             PapaLabel.Name = "PapaLabel";
             PapaLabel.Size = new Size(114, 24);
             PapaLabel.TabIndex = 0;
-            PapaLabel.Text = "Nombre padre";
+            PapaLabel.Text = "Padre";
             PapaLabel.TextAlign = ContentAlignment.MiddleLeft;
             // 
             // PapaTextBox
@@ -645,7 +645,7 @@ namespace CertificadosParroquia.Controls
             MamaLabel.Name = "MamaLabel";
             MamaLabel.Size = new Size(114, 24);
             MamaLabel.TabIndex = 0;
-            MamaLabel.Text = "Nombre madre";
+            MamaLabel.Text = "Madre";
             MamaLabel.TextAlign = ContentAlignment.MiddleLeft;
             // 
             // MamaTextBox

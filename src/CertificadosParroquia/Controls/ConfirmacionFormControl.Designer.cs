@@ -345,7 +345,7 @@ namespace CertificadosParroquia.Controls
             PapaLabel.Name = "PapaLabel";
             PapaLabel.Size = new Size(114, 24);
             PapaLabel.TabIndex = 0;
-            PapaLabel.Text = "Nombre padre";
+            PapaLabel.Text = "Padre";
             PapaLabel.TextAlign = ContentAlignment.MiddleLeft;
             // 
             // PapaTextBox
@@ -366,7 +366,7 @@ namespace CertificadosParroquia.Controls
             MamaLabel.Name = "MamaLabel";
             MamaLabel.Size = new Size(114, 24);
             MamaLabel.TabIndex = 0;
-            MamaLabel.Text = "Nombre madre";
+            MamaLabel.Text = "Madre";
             MamaLabel.TextAlign = ContentAlignment.MiddleLeft;
             // 
             // MamaTextBox
