@@ -269,7 +269,7 @@ namespace CertificadosParroquia.Controls
             LibroMatrimonioNumericUpDown.Name = "LibroMatrimonioNumericUpDown";
             LibroMatrimonioNumericUpDown.Size = new Size(239, 23);
             LibroMatrimonioNumericUpDown.TabIndex = 1;
-            LibroMatrimonioNumericUpDown.Enter += LibroMatrimonioNumericUpDown_Enter;
+            LibroMatrimonioNumericUpDown.Enter += NumericUpDown_Enter;
             // 
             // PaginaMatrimonioNumericUpDown
             // 
@@ -279,7 +279,7 @@ namespace CertificadosParroquia.Controls
             PaginaMatrimonioNumericUpDown.Name = "PaginaMatrimonioNumericUpDown";
             PaginaMatrimonioNumericUpDown.Size = new Size(207, 23);
             PaginaMatrimonioNumericUpDown.TabIndex = 2;
-            PaginaMatrimonioNumericUpDown.Enter += PaginaMatrimonioNumericUpDown_Enter;
+            PaginaMatrimonioNumericUpDown.Enter += NumericUpDown_Enter;
             // 
             // AnteTextBox
             // 
@@ -627,7 +627,7 @@ namespace CertificadosParroquia.Controls
             LibroBautizoEsposoNumericUpDown.Name = "LibroBautizoEsposoNumericUpDown";
             LibroBautizoEsposoNumericUpDown.Size = new Size(113, 23);
             LibroBautizoEsposoNumericUpDown.TabIndex = 8;
-            LibroBautizoEsposoNumericUpDown.Enter += LibroBautizoEsposoNumericUpDown_Enter;
+            LibroBautizoEsposoNumericUpDown.Enter += NumericUpDown_Enter;
             // 
             // PaginaBautizoEsposoNumericUpDown
             // 
@@ -637,7 +637,7 @@ namespace CertificadosParroquia.Controls
             PaginaBautizoEsposoNumericUpDown.Name = "PaginaBautizoEsposoNumericUpDown";
             PaginaBautizoEsposoNumericUpDown.Size = new Size(121, 23);
             PaginaBautizoEsposoNumericUpDown.TabIndex = 9;
-            PaginaBautizoEsposoNumericUpDown.Enter += PaginaBautizoEsposoNumericUpDown_Enter;
+            PaginaBautizoEsposoNumericUpDown.Enter += NumericUpDown_Enter;
             // 
             // EdadEsposoNumericUpDown
             // 
@@ -647,7 +647,7 @@ namespace CertificadosParroquia.Controls
             EdadEsposoNumericUpDown.Name = "EdadEsposoNumericUpDown";
             EdadEsposoNumericUpDown.Size = new Size(121, 23);
             EdadEsposoNumericUpDown.TabIndex = 3;
-            EdadEsposoNumericUpDown.Enter += EdadEsposoNumericUpDown_Enter;
+            EdadEsposoNumericUpDown.Enter += NumericUpDown_Enter;
             // 
             // CiudadNacimientoEsposoTextBox
             // 
@@ -965,7 +965,7 @@ namespace CertificadosParroquia.Controls
             LibroBautizoEsposaNumericUpDown.Name = "LibroBautizoEsposaNumericUpDown";
             LibroBautizoEsposaNumericUpDown.Size = new Size(85, 23);
             LibroBautizoEsposaNumericUpDown.TabIndex = 8;
-            LibroBautizoEsposaNumericUpDown.Enter += LibroBautizoEsposaNumericUpDown_Enter;
+            LibroBautizoEsposaNumericUpDown.Enter += NumericUpDown_Enter;
             // 
             // PaginaBautizoEsposaNumericUpDown
             // 
@@ -975,7 +975,7 @@ namespace CertificadosParroquia.Controls
             PaginaBautizoEsposaNumericUpDown.Name = "PaginaBautizoEsposaNumericUpDown";
             PaginaBautizoEsposaNumericUpDown.Size = new Size(137, 23);
             PaginaBautizoEsposaNumericUpDown.TabIndex = 9;
-            PaginaBautizoEsposaNumericUpDown.Enter += PaginaBautizoEsposaNumericUpDown_Enter;
+            PaginaBautizoEsposaNumericUpDown.Enter += NumericUpDown_Enter;
             // 
             // EdadEsposaNumericUpDown
             // 
@@ -985,7 +985,7 @@ namespace CertificadosParroquia.Controls
             EdadEsposaNumericUpDown.Name = "EdadEsposaNumericUpDown";
             EdadEsposaNumericUpDown.Size = new Size(137, 23);
             EdadEsposaNumericUpDown.TabIndex = 3;
-            EdadEsposaNumericUpDown.Enter += EdadEsposaNumericUpDown_Enter;
+            EdadEsposaNumericUpDown.Enter += NumericUpDown_Enter;
             // 
             // CiudadNacimientoEsposaTextBox
             // 

@@ -73,18 +73,7 @@ namespace CertificadosParroquia.Controls
 
             LibroMatrimonioNumericUpDown.Value = !string.IsNullOrEmpty(matrimonio.Libro) ? int.Parse(matrimonio.Libro) : 0;
             PaginaMatrimonioNumericUpDown.Value = !string.IsNullOrEmpty(matrimonio.Pagina) ? int.Parse(matrimonio.Pagina) : 0;
-            if(matrimonio.Fecha != DateTime.MinValue)
-            {
-                FechaMatrimonioDateTimePicker.Format = DateTimePickerFormat.Short;
-                FechaMatrimonioDateTimePicker.Value = matrimonio.Fecha;
-                FechaMatrimonioWarningLabel.Visible = false;
-            }
-            else
-            {
-                FechaMatrimonioDateTimePicker.Format = DateTimePickerFormat.Custom;
-                FechaMatrimonioDateTimePicker.CustomFormat = " ";
-                FechaMatrimonioWarningLabel.Visible = true;
-            }
+            ShowFecha(FechaMatrimonioDateTimePicker, FechaMatrimonioWarningLabel, matrimonio.Fecha);
             DiaMatrimonioTextBox.Text = matrimonio.Dia;
             MesMatrimonioComboBox.Text = matrimonio.Mes;
             AnioMatrimonioTextBox.Text = matrimonio.Anio;
@@ -162,52 +151,9 @@ namespace CertificadosParroquia.Controls
             FechaMatrimonioDateTimePicker_ValueChanged(FechaMatrimonioDateTimePicker, EventArgs.Empty);
         }
 
-        private void LibroMatrimonioNumericUpDown_Enter(object sender, EventArgs e)
-        {
-            LibroMatrimonioNumericUpDown.Select(0, LibroMatrimonioNumericUpDown.Text.Length);
-        }
-
-        private void PaginaMatrimonioNumericUpDown_Enter(object sender, EventArgs e)
-        {
-            PaginaMatrimonioNumericUpDown.Select(0, PaginaMatrimonioNumericUpDown.Text.Length);
-        }
-
-        private void EdadEsposoNumericUpDown_Enter(object sender, EventArgs e)
-        {
-            EdadEsposoNumericUpDown.Select(0, EdadEsposoNumericUpDown.Text.Length);
-        }
-
-        private void LibroBautizoEsposoNumericUpDown_Enter(object sender, EventArgs e)
-        {
-            LibroBautizoEsposoNumericUpDown.Select(0, LibroBautizoEsposoNumericUpDown.Text.Length);
-        }
-
-        private void PaginaBautizoEsposoNumericUpDown_Enter(object sender, EventArgs e)
-        {
-            PaginaBautizoEsposoNumericUpDown.Select(0, PaginaBautizoEsposoNumericUpDown.Text.Length);
-        }
-
-        private void EdadEsposaNumericUpDown_Enter(object sender, EventArgs e)
-        {
-            EdadEsposaNumericUpDown.Select(0, EdadEsposaNumericUpDown.Text.Length);
-        }
-
-        private void LibroBautizoEsposaNumericUpDown_Enter(object sender, EventArgs e)
-        {
-            LibroBautizoEsposaNumericUpDown.Select(0, LibroBautizoEsposaNumericUpDown.Text.Length);
-        }
-
-        private void PaginaBautizoEsposaNumericUpDown_Enter(object sender, EventArgs e)
-        {
-            PaginaBautizoEsposaNumericUpDown.Select(0, PaginaBautizoEsposaNumericUpDown.Text.Length);
-        }
-
         private void FechaMatrimonioDateTimePicker_ValueChanged(object sender, EventArgs e)
         {
-            var stringParts = BaseCelebracion.StringArrayFromDateTime(((DateTimePicker)sender).Value);
-            DiaMatrimonioTextBox.Text = stringParts[0];
-            MesMatrimonioComboBox.Text = stringParts[1].ToUpper();
-            AnioMatrimonioTextBox.Text = stringParts[2];
+            FillFechaParts(FechaMatrimonioDateTimePicker, DiaMatrimonioTextBox, MesMatrimonioComboBox, AnioMatrimonioTextBox);
         }
 
         private void DiaMatrimonioTextBox_TextChanged(object sender, EventArgs e)
@@ -227,22 +173,7 @@ namespace CertificadosParroquia.Controls
 
         private void ProcessFechaMatrimonioComponentChanges()
         {
-            if (!_isCleaning)
-            {
-                var date = BaseCelebracion.DateTimeFromStringParts(DiaMatrimonioTextBox.Text, MesMatrimonioComboBox.Text, AnioMatrimonioTextBox.Text);
-                if (date != DateTime.MinValue)
-                {
-                    FechaMatrimonioDateTimePicker.Format = DateTimePickerFormat.Short;
-                    FechaMatrimonioDateTimePicker.Value = date;
-                    FechaMatrimonioWarningLabel.Visible = false;
-                }
-                else
-                {
-                    FechaMatrimonioDateTimePicker.Format = DateTimePickerFormat.Custom;
-                    FechaMatrimonioDateTimePicker.CustomFormat = " ";
-                    FechaMatrimonioWarningLabel.Visible = true;
-                }
-            }
+            ProcessFechaComponentChanges(FechaMatrimonioDateTimePicker, FechaMatrimonioWarningLabel, DiaMatrimonioTextBox, MesMatrimonioComboBox, AnioMatrimonioTextBox);
         }
     }
 }
