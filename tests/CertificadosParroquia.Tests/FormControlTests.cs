@@ -71,5 +71,11 @@ public class FormControlTests
         Assert.Equal(0, nuevo.Id);
         Assert.Equal(("", "LORDANEX"), (nuevo.Bautizado, nuevo.Parroquia));
         Assert.Equal(DateTime.Now.Date, nuevo.Fecha);
+        Assert.Equal(("0", "0"), (nuevo.Libro, nuevo.Pagina));
+
+        // al volver al registro anterior se guardan otra vez su libro y su página
+        form.SelectedItemChanged(Registro<Bautizo>(true));
+        var vuelto = (Bautizo)form.RetrieveItem();
+        Assert.Equal((anterior.Libro, anterior.Pagina), (vuelto.Libro, vuelto.Pagina));
     }
 }

@@ -29,5 +29,10 @@ public class MainFormTests
         Assert.Equal("ANA SOTO", form.Controls.Find("BautizadoTextBox", true).Single().Text);
         Assert.Equal(14, ((NumericUpDown)form.Controls.Find("PaginaNumericUpDown", true).Single()).Value);
         Assert.True(editControl.DeleteEditButton.Enabled);
+
+        // al pasar a otra tabla no queda seleccionado el bautizo para eliminarlo
+        TestDatabase.Field<ToolStripMenuItem>(mainForm, "MatrimonioEditToolStripMenuItem").PerformClick();
+        Assert.False(editControl.DeleteEditButton.Enabled);
+        Assert.Null(TestDatabase.Field<BaseCelebracion?>(editControl, "_selectedItem"));
     }
 }

@@ -13,7 +13,7 @@ namespace CertificadosParroquia.Controls
 
         private static IEnumerable<Control> UnrollControls(Control control)
         {
-            return control.Controls.Count > 0
+            return control.Controls.Count > 0 && control is not NumericUpDown
                 ? control.Controls.Cast<Control>().Where(c => c.TabIndex > 0 || c.Controls.Count > 0).OrderBy(c => c.TabIndex).SelectMany(c => UnrollControls(c))
                 : control.TabIndex > 0
                     ? new Control[] { control }

@@ -50,6 +50,8 @@ namespace CertificadosParroquia.Controls
         public void SetEditType(Tablas tabla)
         {
             _activeTabla = tabla;
+            _selectedItem = null;
+            DeleteEditButton.Enabled = false;
             _editFormControls[Tablas.Bautismo].Visible = false;
             _editFormControls[Tablas.Confirmacion].Visible = false;
             _editFormControls[Tablas.Matrimonio].Visible = false;
@@ -77,6 +79,7 @@ namespace CertificadosParroquia.Controls
 
         public void ClearInputs()
         {
+            _selectedItem = null;
             _editFormControls[_activeTabla].ClearInputs();
             DeleteEditButton.Enabled = false;
         }
