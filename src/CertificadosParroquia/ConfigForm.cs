@@ -24,8 +24,7 @@ public partial class ConfigForm : Form
         Text = resourceManager.GetString("AppName")!;
         if (resourceManager.GetObject("Icon") is not null)
         {
-            Icon? appIcon = Icon.FromHandle(((Bitmap)resourceManager.GetObject("Icon")!).GetHicon());
-            Icon = appIcon;
+            Icon = Icon.FromHandle(((Bitmap)resourceManager.GetObject("Icon")!).GetHicon());
         }
 
         //Distribuye el tablelayoutpanel

@@ -29,8 +29,7 @@ namespace CertificadosParroquia
             Text = resourceManager.GetString("AppName")!;
             if (resourceManager.GetObject("Icon") is not null)
             {
-                Icon? appIcon = Icon.FromHandle(((Bitmap)resourceManager.GetObject("Icon")!).GetHicon());
-                Icon = appIcon;
+                Icon = Icon.FromHandle(((Bitmap)resourceManager.GetObject("Icon")!).GetHicon());
             }
 
             #region Manejadores de eventos de controles

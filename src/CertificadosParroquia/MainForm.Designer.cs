@@ -69,8 +69,7 @@ namespace CertificadosParroquia
             Text = _resManager.GetString("AppName");
             if (_resManager.GetObject("Icon") != null)
             {
-                System.Drawing.Icon icono = System.Drawing.Icon.FromHandle(((System.Drawing.Bitmap)_resManager.GetObject("Icon")).GetHicon());
-                Icon = icono;
+                Icon = System.Drawing.Icon.FromHandle(((System.Drawing.Bitmap)_resManager.GetObject("Icon")).GetHicon());
             }
             // configuración del formulario al inicio
             ContentLayoutPanel.RowStyles[0].SizeType = System.Windows.Forms.SizeType.Absolute;
@@ -137,7 +136,6 @@ namespace CertificadosParroquia
             while (keepGoing)
             {
                 ResultsGridView.Rows.Clear();
-                var results = ResultsGridView.Rows;
                 System.Windows.Forms.DataGridViewRow[] matches;
                 switch (_tabla)
                 {
@@ -151,7 +149,7 @@ namespace CertificadosParroquia
                         matches = MatrimonioSearch();
                         break;
                 }
-                results.AddRange(matches);
+                ResultsGridView.Rows.AddRange(matches);
                 RecordsLabel.Text = $"Registros: {ResultsGridView.RowCount}";
                 if (ResultsGridView.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Any(r => ((int)r.Cells["ID"].Value) == celebracion.Id))
                 {
@@ -330,7 +328,6 @@ namespace CertificadosParroquia
             {
                 ResultsGridView.Rows.Clear();
                 // búsqueda de acuerdo al menú de edición o impresión
-                var results = ResultsGridView.Rows;
                 System.Windows.Forms.DataGridViewRow[] matches;
                 switch (_tabla)
                 {
@@ -344,7 +341,7 @@ namespace CertificadosParroquia
                         matches = MatrimonioSearch();
                         break;
                 }
-                results.AddRange(matches);
+                ResultsGridView.Rows.AddRange(matches);
                 RecordsLabel.Text = $"Registros: {ResultsGridView.RowCount}";
                 // si la búsqueda entrega resultados, 
                 if (ResultsGridView.Rows.Count > 0)
@@ -493,7 +490,7 @@ namespace CertificadosParroquia
                 row.CreateCells(ResultsGridView,
                     b.Id, b.Bautizado ?? "");
                 return row;
-            }).ToList().ToArray();
+            }).ToArray();
         }
 
         /// <summary>
@@ -510,7 +507,7 @@ namespace CertificadosParroquia
                     row.CreateCells(ResultsGridView,
                         b.Id, b.Confirmado ?? "");
                     return row;
-                }).ToList().ToArray();
+                }).ToArray();
         }
 
         /// <summary>
@@ -527,7 +524,7 @@ namespace CertificadosParroquia
                     row.CreateCells(ResultsGridView,
                         b.Id, b.Esposo ?? "", b.Esposa ?? "");
                     return row;
-                }).ToList().ToArray();
+                }).ToArray();
         }
 
         #endregion

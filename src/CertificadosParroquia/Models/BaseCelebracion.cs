@@ -40,9 +40,7 @@ namespace CertificadosParroquia.Models
         {
             string spanishFormat = date.ToString("d MMMM yyyy", CL_LOCALE);
 
-            var dateParts = spanishFormat.Split(" ");
-
-            return dateParts;
+            return spanishFormat.Split(" ");
         }
 
         public string Dia { get; set; } = string.Empty;
