@@ -22,9 +22,16 @@ public partial class ConfigForm : Form
         //las cosas referentes al resx deben ir después del initializecomponents, si no el idioma no se carga
         ResourceManager resourceManager = new(resxFile, typeof(LoginForm).Assembly);
         Text = resourceManager.GetString("AppName")!;
-        if (resourceManager.GetObject("Icon") is not null)
+        if (resourceManager.GetObject("Icon") is Bitmap bitmap)
         {
-            Icon = Icon.FromHandle(((Bitmap)resourceManager.GetObject("Icon")!).GetHicon());
+            using (bitmap)
+            {
+                IntPtr hIcon = bitmap.GetHicon();
+                Icon = Icon.FromHandle(hIcon);
+                //el ícono no es dueño del handle; en Windows se destruye al cerrar el formulario
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                    Disposed += (_, _) => LoginForm.DestroyIcon(hIcon);
+            }
         }
 
         //Distribuye el tablelayoutpanel

@@ -1,5 +1,6 @@
 using CertificadosParroquia.Business;
 using System.Resources;
+using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using System.Text;
 
@@ -12,6 +13,9 @@ namespace CertificadosParroquia
         readonly byte[] _passwordHash;
 
         public Estados Estado { get; set; }
+
+        [DllImport("user32.dll")]
+        internal static extern bool DestroyIcon(IntPtr handle);
 
         public enum Estados
         {
@@ -27,9 +31,16 @@ namespace CertificadosParroquia
             //las cosas referentes al resx deben ir después del initializecomponents, si no el idioma no se carga
             ResourceManager resourceManager = new(_resxFile, typeof(LoginForm).Assembly);
             Text = resourceManager.GetString("AppName")!;
-            if (resourceManager.GetObject("Icon") is not null)
+            if (resourceManager.GetObject("Icon") is Bitmap bitmap)
             {
-                Icon = Icon.FromHandle(((Bitmap)resourceManager.GetObject("Icon")!).GetHicon());
+                using (bitmap)
+                {
+                    IntPtr hIcon = bitmap.GetHicon();
+                    Icon = Icon.FromHandle(hIcon);
+                    //el ícono no es dueño del handle; en Windows se destruye al cerrar el formulario
+                    if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                        Disposed += (_, _) => DestroyIcon(hIcon);
+                }
             }
 
             #region Manejadores de eventos de controles

@@ -67,9 +67,16 @@ namespace CertificadosParroquia
 
             _resManager = new System.Resources.ResourceManager(resxFile, typeof(MainForm).Assembly);
             Text = _resManager.GetString("AppName");
-            if (_resManager.GetObject("Icon") != null)
+            if (_resManager.GetObject("Icon") is System.Drawing.Bitmap bitmap)
             {
-                Icon = System.Drawing.Icon.FromHandle(((System.Drawing.Bitmap)_resManager.GetObject("Icon")).GetHicon());
+                using (bitmap)
+                {
+                    System.IntPtr hIcon = bitmap.GetHicon();
+                    Icon = System.Drawing.Icon.FromHandle(hIcon);
+                    //el ícono no es dueño del handle; en Windows se destruye al cerrar el formulario
+                    if (System.Environment.OSVersion.Platform == System.PlatformID.Win32NT)
+                        Disposed += (sender, e) => LoginForm.DestroyIcon(hIcon);
+                }
             }
             // configuración del formulario al inicio
             ContentLayoutPanel.RowStyles[0].SizeType = System.Windows.Forms.SizeType.Absolute;
@@ -278,7 +285,7 @@ namespace CertificadosParroquia
             if (_asAdmin)
             {
                 var config = _repository.GetConfig();
-                ConfigForm frm = new ConfigForm(config);
+                using ConfigForm frm = new ConfigForm(config);
                 System.Windows.Forms.DialogResult result = frm.ShowDialog();
                 if(result == System.Windows.Forms.DialogResult.OK)
                 {
