@@ -24,14 +24,7 @@ public partial class ConfigForm : Form
         Text = resourceManager.GetString("AppName")!;
         if (resourceManager.GetObject("Icon") is Bitmap bitmap)
         {
-            using (bitmap)
-            {
-                IntPtr hIcon = bitmap.GetHicon();
-                Icon = Icon.FromHandle(hIcon);
-                //el ícono no es dueño del handle; en Windows se destruye al cerrar el formulario
-                if (Environment.OSVersion.Platform == PlatformID.Win32NT)
-                    Disposed += (_, _) => LoginForm.DestroyIcon(hIcon);
-            }
+            LoginForm.SetIcon(this, bitmap);
         }
 
         //Distribuye el tablelayoutpanel

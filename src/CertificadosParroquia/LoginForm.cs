@@ -15,7 +15,22 @@ namespace CertificadosParroquia
         public Estados Estado { get; set; }
 
         [DllImport("user32.dll")]
-        internal static extern bool DestroyIcon(IntPtr handle);
+        private static extern bool DestroyIcon(IntPtr handle);
+
+        /// <summary>
+        /// Pone en el formulario el ícono hecho desde el bitmap y desecha el bitmap.
+        /// El ícono no es dueño del handle; en Windows se destruye al desechar el formulario.
+        /// </summary>
+        internal static void SetIcon(Form form, Bitmap bitmap)
+        {
+            using (bitmap)
+            {
+                IntPtr hIcon = bitmap.GetHicon();
+                form.Icon = Icon.FromHandle(hIcon);
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                    form.Disposed += (_, _) => DestroyIcon(hIcon);
+            }
+        }
 
         public enum Estados
         {
@@ -33,14 +48,7 @@ namespace CertificadosParroquia
             Text = resourceManager.GetString("AppName")!;
             if (resourceManager.GetObject("Icon") is Bitmap bitmap)
             {
-                using (bitmap)
-                {
-                    IntPtr hIcon = bitmap.GetHicon();
-                    Icon = Icon.FromHandle(hIcon);
-                    //el ícono no es dueño del handle; en Windows se destruye al cerrar el formulario
-                    if (Environment.OSVersion.Platform == PlatformID.Win32NT)
-                        Disposed += (_, _) => DestroyIcon(hIcon);
-                }
+                SetIcon(this, bitmap);
             }
 
             #region Manejadores de eventos de controles

@@ -69,14 +69,7 @@ namespace CertificadosParroquia
             Text = _resManager.GetString("AppName");
             if (_resManager.GetObject("Icon") is System.Drawing.Bitmap bitmap)
             {
-                using (bitmap)
-                {
-                    System.IntPtr hIcon = bitmap.GetHicon();
-                    Icon = System.Drawing.Icon.FromHandle(hIcon);
-                    //el ícono no es dueño del handle; en Windows se destruye al cerrar el formulario
-                    if (System.Environment.OSVersion.Platform == System.PlatformID.Win32NT)
-                        Disposed += (sender, e) => LoginForm.DestroyIcon(hIcon);
-                }
+                LoginForm.SetIcon(this, bitmap);
             }
             // configuración del formulario al inicio
             ContentLayoutPanel.RowStyles[0].SizeType = System.Windows.Forms.SizeType.Absolute;
